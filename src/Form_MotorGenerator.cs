@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -265,13 +266,13 @@ namespace Motor_DB_File_Generator
                 MotPara.MotModel = SelMotorModel;
                 // Each field is the text between two markers found by first occurrence, after a
                 // fixed skip past the opening marker. A missing marker makes Substring throw.
-                // double.Parse uses the current culture's number format. Example: a file value of
-                // 14.142136 becomes 14.142136 / √2 = 10.000000.
-                MotPara.PeakCurr = Math.Round((double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("46,") + 24 + ExpIndex, (MotFile.MOT.IndexOf("47,") - (MotFile.MOT.IndexOf("46,") + 24 + ExpIndex))))/Math.Sqrt(2)), 6);
-                MotPara.ContCurr = Math.Round((double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("47,") + 30 + ExpIndex, MotFile.MOT.IndexOf("49,") - (MotFile.MOT.IndexOf("47,") + 30 + ExpIndex))) / Math.Sqrt(2)), 6);
-                MotPara.Resistance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("49,") + 14, MotFile.MOT.IndexOf("4a,") - (MotFile.MOT.IndexOf("49,") + 14)));
+                // Values are read and written with a '.' decimal point whatever the culture. Example:
+                // a file value of 14.142136 becomes 14.142136 / √2 = 10.000000.
+                MotPara.PeakCurr = Math.Round((double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("46,") + 24 + ExpIndex, (MotFile.MOT.IndexOf("47,") - (MotFile.MOT.IndexOf("46,") + 24 + ExpIndex))), CultureInfo.InvariantCulture)/Math.Sqrt(2)), 6);
+                MotPara.ContCurr = Math.Round((double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("47,") + 30 + ExpIndex, MotFile.MOT.IndexOf("49,") - (MotFile.MOT.IndexOf("47,") + 30 + ExpIndex)), CultureInfo.InvariantCulture) / Math.Sqrt(2)), 6);
+                MotPara.Resistance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("49,") + 14, MotFile.MOT.IndexOf("4a,") - (MotFile.MOT.IndexOf("49,") + 14)), CultureInfo.InvariantCulture);
                 // Exactly three characters are read here, not up to a following marker.
-                MotPara.PeakTime = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("70,") + 28, 3));
+                MotPara.PeakTime = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("70,") + 28, 3), CultureInfo.InvariantCulture);
 
                 if (Box_SeriesL.Visible == true)
                 {
@@ -288,30 +289,30 @@ namespace Motor_DB_File_Generator
                                 // For these models the field after "4a," ends at "48," and the one
                                 // after "65," ends at "66,". For the other LMF models they end at
                                 // "66," and "70,".
-                                MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("48,") - (MotFile.MOT.IndexOf("4a,") + 14)));
-                                MotPara.PolePairPitch = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("65,") + 19, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("65,") + 19)));
+                                MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("48,") - (MotFile.MOT.IndexOf("4a,") + 14)), CultureInfo.InvariantCulture);
+                                MotPara.PolePairPitch = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("65,") + 19, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("65,") + 19)), CultureInfo.InvariantCulture);
                             }
                             else
                             {
-                                MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("4a,") + 14)));
-                                MotPara.PolePairPitch = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("65,") + 19, MotFile.MOT.IndexOf("70,") - (MotFile.MOT.IndexOf("65,") + 19)));
+                                MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("4a,") + 14)), CultureInfo.InvariantCulture);
+                                MotPara.PolePairPitch = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("65,") + 19, MotFile.MOT.IndexOf("70,") - (MotFile.MOT.IndexOf("65,") + 19)), CultureInfo.InvariantCulture);
                             }
                         }
                         else
                         {
-                            MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("48,") - (MotFile.MOT.IndexOf("4a,") + 14)));
-                            MotPara.PolePairPitch = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("65,") + 19, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("65,") + 19)));
+                            MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("48,") - (MotFile.MOT.IndexOf("4a,") + 14)), CultureInfo.InvariantCulture);
+                            MotPara.PolePairPitch = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("65,") + 19, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("65,") + 19)), CultureInfo.InvariantCulture);
                         }
 
                     }
                     else
                     {
-                        MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("48,") - (MotFile.MOT.IndexOf("4a,") + 14)));
-                        MotPara.PolePairPitch = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("65,") + 19, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("65,") + 19)));
+                        MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("48,") - (MotFile.MOT.IndexOf("4a,") + 14)), CultureInfo.InvariantCulture);
+                        MotPara.PolePairPitch = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("65,") + 19, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("65,") + 19)), CultureInfo.InvariantCulture);
                     }
                     // Scaled the opposite way to the currents: 7.071068 in the file becomes
                     // 10.000000.
-                    MotPara.ForceTorqueConstant = Math.Round((double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("48,") + 28, MotFile.MOT.IndexOf("65,") - (MotFile.MOT.IndexOf("48,") + 28))) * Math.Sqrt(2)), 6);
+                    MotPara.ForceTorqueConstant = Math.Round((double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("48,") + 28, MotFile.MOT.IndexOf("65,") - (MotFile.MOT.IndexOf("48,") + 28)), CultureInfo.InvariantCulture) * Math.Sqrt(2)), 6);
                     // Linear mass and rated speed are fixed here and not read from the file.
                     MotPara.MotorMass = 2;
                     MotPara.RatedSpeed = 1500;
@@ -339,11 +340,11 @@ namespace Motor_DB_File_Generator
                             exJumpAdd65 = 3;
                         }
                     }
-                    MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("4a,") + 14)));
-                    MotPara.ForceTorqueConstant = Math.Round((double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("50,") + 30, MotFile.MOT.IndexOf("64,") - (MotFile.MOT.IndexOf("50,") + 30))) * Math.Sqrt(2)),6);
-                    MotPara.PoleNumber = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("64,") + 15, MotFile.MOT.IndexOf("68,") - (MotFile.MOT.IndexOf("64,") + 15)));
-                    MotPara.Inertia = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("69,") + 18+exJumpAdd65, MotFile.MOT.IndexOf("70,") - (MotFile.MOT.IndexOf("69,") + 18+exJumpAdd65)));
-                    MotPara.RatedSpeed = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("68,") + 21, MotFile.MOT.IndexOf("69,") - (MotFile.MOT.IndexOf("68,") + 21)));
+                    MotPara.Inductance = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("4a,") + 14, MotFile.MOT.IndexOf("66,") - (MotFile.MOT.IndexOf("4a,") + 14)), CultureInfo.InvariantCulture);
+                    MotPara.ForceTorqueConstant = Math.Round((double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("50,") + 30, MotFile.MOT.IndexOf("64,") - (MotFile.MOT.IndexOf("50,") + 30)), CultureInfo.InvariantCulture) * Math.Sqrt(2)),6);
+                    MotPara.PoleNumber = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("64,") + 15, MotFile.MOT.IndexOf("68,") - (MotFile.MOT.IndexOf("64,") + 15)), CultureInfo.InvariantCulture);
+                    MotPara.Inertia = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("69,") + 18+exJumpAdd65, MotFile.MOT.IndexOf("70,") - (MotFile.MOT.IndexOf("69,") + 18+exJumpAdd65)), CultureInfo.InvariantCulture);
+                    MotPara.RatedSpeed = double.Parse(MotFile.MOT.Substring(MotFile.MOT.IndexOf("68,") + 21, MotFile.MOT.IndexOf("69,") - (MotFile.MOT.IndexOf("68,") + 21)), CultureInfo.InvariantCulture);
                 }
 
                 // Each insert searches the string already grown by the inserts before it, so the
@@ -357,24 +358,24 @@ namespace Motor_DB_File_Generator
                 // (five for hForce/TorqueConstant). "F6" always gives six decimals, for example
                 // 1500 becomes "1500.000000".
                 MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hModelName") + 14, "'" + MotPara.MotModel + "';");
-                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hPeakCurrent") + 16, MotPara.PeakCurr.ToString("F6") + ";");
-                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hContCurrent") + 16, MotPara.ContCurr.ToString("F6") + ";");
-                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hResistance") + 15, MotPara.Resistance.ToString("F6") + ";");
-                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hInductance") + 15, MotPara.Inductance.ToString("F6") + ";");
-                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hForce/TorqueConstant") + 26, MotPara.ForceTorqueConstant.ToString("F6") + ";");
-                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hPeakTime") + 13, MotPara.PeakTime.ToString("F6") + ";");
-                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hRatedSpeed") + 15, MotPara.RatedSpeed.ToString("F6") + ";");
+                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hPeakCurrent") + 16, MotPara.PeakCurr.ToString("F6", CultureInfo.InvariantCulture) + ";");
+                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hContCurrent") + 16, MotPara.ContCurr.ToString("F6", CultureInfo.InvariantCulture) + ";");
+                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hResistance") + 15, MotPara.Resistance.ToString("F6", CultureInfo.InvariantCulture) + ";");
+                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hInductance") + 15, MotPara.Inductance.ToString("F6", CultureInfo.InvariantCulture) + ";");
+                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hForce/TorqueConstant") + 26, MotPara.ForceTorqueConstant.ToString("F6", CultureInfo.InvariantCulture) + ";");
+                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hPeakTime") + 13, MotPara.PeakTime.ToString("F6", CultureInfo.InvariantCulture) + ";");
+                MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hRatedSpeed") + 15, MotPara.RatedSpeed.ToString("F6", CultureInfo.InvariantCulture) + ";");
 
                 if (Box_SeriesL.Visible == true)
                 {
-                    MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hPolePairPitch") + 18, MotPara.PolePairPitch.ToString("F6") + ";");
-                    MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hMotorMass") + 14, MotPara.MotorMass.ToString("F6") + ";");
+                    MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hPolePairPitch") + 18, MotPara.PolePairPitch.ToString("F6", CultureInfo.InvariantCulture) + ";");
+                    MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hMotorMass") + 14, MotPara.MotorMass.ToString("F6", CultureInfo.InvariantCulture) + ";");
 
                 }
                 if (Box_SeriesR.Visible == true)
                 {
-                    MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hPoleNumber") + 15, MotPara.PoleNumber.ToString("F6") + ";");
-                    MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hInertia") + 12, MotPara.Inertia.ToString("F6") + ";");
+                    MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hPoleNumber") + 15, MotPara.PoleNumber.ToString("F6", CultureInfo.InvariantCulture) + ";");
+                    MotFile.GEN = MotFile.GEN.Insert(MotFile.GEN.LastIndexOf("hInertia") + 12, MotPara.Inertia.ToString("F6", CultureInfo.InvariantCulture) + ";");
                 }
             }
 

@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using Xunit;
 using static Motor_DB_File_Generator.Tests.FormAccess;
 
@@ -84,10 +86,22 @@ namespace Motor_DB_File_Generator.Tests
             Assert.EndsWith("END_DATA_BLOCK\n", gen);
         }
 
-        [Fact]
-        public void LinearMotorFillsLinearTemplate()
+        // de-DE writes a decimal comma and reads '.' as a group separator.
+        [Theory]
+        [InlineData("")]
+        [InlineData("de-DE")]
+        public void LinearMotorFillsLinearTemplate(string culture)
         {
-            AssertValues(Generate(0, "KL", "KL86", LinearMot()), "KL86", Linear);
+            CultureInfo old = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            try
+            {
+                AssertValues(Generate(0, "KL", "KL86", LinearMot()), "KL86", Linear);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = old;
+            }
         }
 
         [Fact]
