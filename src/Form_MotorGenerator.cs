@@ -114,7 +114,7 @@ namespace Motor_DB_File_Generator
             if (saveFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.FileName != "")
             {
                 // Create a file to write to.
-                FileStream fileStream = File.Create(saveFileDialog.FileName.ToString());
+                FileStream fileStream = File.Create(saveFileDialog.FileName);
 
                 // 將字串轉換成byte陣列
                 byte[] cText = System.Text.Encoding.UTF8.GetBytes(MotFile.GEN);
